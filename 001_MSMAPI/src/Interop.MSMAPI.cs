@@ -84,6 +84,36 @@ namespace MSMAPI
             this.m_ConnectionPointContainer = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(connectionPointContainer));
         }
         
+        /// <summary>
+        /// Detaches the connection point between the event source and its sinks: each helper's
+        /// cookie is unadvised, then the connection point is released. A finalizer must not
+        /// throw, so a failure in this teardown is swallowed.
+        /// </summary>
+        public void Finalize()
+        {
+            global::System.Threading.Monitor.Enter(this);
+            try
+            {
+                if ((this.m_ConnectionPoint != null))
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < count); i = (i + 1))
+                    {
+                        global::MSMAPI.MAPISessionEvents_SinkHelper helper = ((global::MSMAPI.MAPISessionEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    global::System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (global::System.Exception)
+            {
+            }
+            finally
+            {
+                global::System.Threading.Monitor.Exit(this);
+            }
+        }
+        
         public void Dispose()
         {
             this.Finalize();
@@ -153,6 +183,36 @@ namespace MSMAPI
         public MAPIMessagesEvents_EventProvider(object connectionPointContainer)
         {
             this.m_ConnectionPointContainer = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(connectionPointContainer));
+        }
+        
+        /// <summary>
+        /// Detaches the connection point between the event source and its sinks: each helper's
+        /// cookie is unadvised, then the connection point is released. A finalizer must not
+        /// throw, so a failure in this teardown is swallowed.
+        /// </summary>
+        public void Finalize()
+        {
+            global::System.Threading.Monitor.Enter(this);
+            try
+            {
+                if ((this.m_ConnectionPoint != null))
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; (i < count); i = (i + 1))
+                    {
+                        global::MSMAPI.MAPIMessagesEvents_SinkHelper helper = ((global::MSMAPI.MAPIMessagesEvents_SinkHelper)(this.m_aEventSinkHelpers[i]));
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    global::System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (global::System.Exception)
+            {
+            }
+            finally
+            {
+                global::System.Threading.Monitor.Exit(this);
+            }
         }
         
         public void Dispose()
@@ -564,6 +624,58 @@ namespace MSMAPI
         [global::System.Runtime.InteropServices.TypeLibFuncAttribute(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [global::System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void AboutBox();
+    }
+    
+    /// <summary>
+    /// Outgoing events of the session control. Its Guid is the interface id that
+    /// MAPISessionEvents_EventProvider asks the connection point container for.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [global::System.Runtime.InteropServices.GuidAttribute("20C62CA2-15DA-101B-B9A8-444553540000")]
+    public interface MAPISessionEvents
+    {
+    }
+    
+    /// <summary>
+    /// Outgoing events of the messages control, looked up by MAPIMessagesEvents_EventProvider.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.InterfaceTypeAttribute(global::System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [global::System.Runtime.InteropServices.GuidAttribute("20C62CAD-15DA-101B-B9A8-444553540000")]
+    public interface MAPIMessagesEvents
+    {
+    }
+    
+    /// <summary>
+    /// ComEventInterface joins the session control's events to the provider that the runtime
+    /// creates on the first subscription.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(global::MSMAPI.MAPISessionEvents), typeof(global::MSMAPI.MAPISessionEvents_EventProvider))]
+    public interface MAPISessionEvents_Event
+    {
+    }
+    
+    [global::System.Runtime.InteropServices.ComEventInterfaceAttribute(typeof(global::MSMAPI.MAPIMessagesEvents), typeof(global::MSMAPI.MAPIMessagesEvents_EventProvider))]
+    public interface MAPIMessagesEvents_Event
+    {
+    }
+    
+    /// <summary>
+    /// CoClass lets callers write new MAPISession(), which creates MAPISessionClass.
+    /// </summary>
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("F49AC0B0-DF74-11CF-8E74-00A0C90F26F8")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(global::MSMAPI.MAPISessionClass))]
+    public interface MAPISession : global::MSMAPI.IMapiSession, global::MSMAPI.MAPISessionEvents_Event
+    {
+    }
+    
+    [global::System.Runtime.InteropServices.ComImportAttribute()]
+    [global::System.Runtime.InteropServices.GuidAttribute("F49AC0B2-DF74-11CF-8E74-00A0C90F26F8")]
+    [global::System.Runtime.InteropServices.CoClassAttribute(typeof(global::MSMAPI.MAPIMessagesClass))]
+    public interface MAPIMessages : global::MSMAPI.IMapiMessages, global::MSMAPI.MAPIMessagesEvents_Event
+    {
     }
     
     /// <summary>

@@ -482,6 +482,26 @@ namespace CMXMLXC5BF {
             m_ConnectionPointContainer = (IConnectionPointContainer)pointContainer;
         }
 
+        // The following function unadvises every sink helper's cookie and releases the
+        // connection point. A finalizer must not throw, so a failure here is swallowed.
+        public void Finalize() {
+            System.Threading.Monitor.Enter(this);
+            try {
+                if (m_ConnectionPoint != null) {
+                    for(Int32 i = 0, cnt = m_aEventSinkHelpers.Count; i < cnt; ++i) {
+                        __XMLCheck_SinkHelper helper = (__XMLCheck_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+            }
+            catch (Exception) {
+            }
+            finally {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+
         // The following function detaches the connection points between the event source
         // and its event sink(s).
         public void Dispose() {

@@ -100,4 +100,38 @@ namespace CMXMLXC5BF {
             }
         }
     }
+    /// <summary>
+    /// ComEventInterface joins the component's events to __XMLCheck_EventProvider, which the
+    /// runtime creates on the first subscription. The add_ and remove_ pairs are methods in the
+    /// form the provider writes them, since XMLCheckClass already has methods named UpdateProgress
+    /// and UpdateStatus.
+    /// </summary>
+    [System.Runtime.InteropServices.ComEventInterface(typeof(__XMLCheck), typeof(__XMLCheck_EventProvider))]
+    public interface __XMLCheck_Event {
+        void add_UpdateProgress(__XMLCheck_UpdateProgressEventHandler handler);
+        void remove_UpdateProgress(__XMLCheck_UpdateProgressEventHandler handler);
+        void add_UpdateStatus(__XMLCheck_UpdateStatusEventHandler handler);
+        void remove_UpdateStatus(__XMLCheck_UpdateStatusEventHandler handler);
+        void add_Finish(__XMLCheck_FinishEventHandler handler);
+        void remove_Finish(__XMLCheck_FinishEventHandler handler);
+        void add_Jump(__XMLCheck_JumpEventHandler handler);
+        void remove_Jump(__XMLCheck_JumpEventHandler handler);
+        void add_ListHide(__XMLCheck_ListHideEventHandler handler);
+        void remove_ListHide(__XMLCheck_ListHideEventHandler handler);
+        void add_StartDataCheck(__XMLCheck_StartDataCheckEventHandler handler);
+        void remove_StartDataCheck(__XMLCheck_StartDataCheckEventHandler handler);
+        void add_SelectStandard(__XMLCheck_SelectStandardEventHandler handler);
+        void remove_SelectStandard(__XMLCheck_SelectStandardEventHandler handler);
+        void add_SelectStandardDesign(__XMLCheck_SelectStandardDesignEventHandler handler);
+        void remove_SelectStandardDesign(__XMLCheck_SelectStandardDesignEventHandler handler);
+    }
+    /// <summary>
+    /// Shares the GUID of _XMLCheck. CoClass lets callers write new XMLCheck(), which creates
+    /// XMLCheckClass.
+    /// </summary>
+    [System.Runtime.InteropServices.ComImport]
+    [System.Runtime.InteropServices.Guid("877B4596-DE06-4DB7-B728-3B1B41A6063E")]
+    [System.Runtime.InteropServices.CoClass(typeof(XMLCheckClass))]
+    public interface XMLCheck : _XMLCheck, __XMLCheck_Event {
+    }
 }

@@ -266,6 +266,54 @@ namespace WbemScripting
             }
         }
 
+        event ISWbemSinkEvents_OnObjectReadyEventHandler ISWbemSinkEvents_Event.OnObjectReady
+        {
+            add
+            {
+                this.add_OnObjectReady(value);
+            }
+            remove
+            {
+                this.remove_OnObjectReady(value);
+            }
+        }
+
+        event ISWbemSinkEvents_OnCompletedEventHandler ISWbemSinkEvents_Event.OnCompleted
+        {
+            add
+            {
+                this.add_OnCompleted(value);
+            }
+            remove
+            {
+                this.remove_OnCompleted(value);
+            }
+        }
+
+        event ISWbemSinkEvents_OnProgressEventHandler ISWbemSinkEvents_Event.OnProgress
+        {
+            add
+            {
+                this.add_OnProgress(value);
+            }
+            remove
+            {
+                this.remove_OnProgress(value);
+            }
+        }
+
+        event ISWbemSinkEvents_OnObjectPutEventHandler ISWbemSinkEvents_Event.OnObjectPut
+        {
+            add
+            {
+                this.add_OnObjectPut(value);
+            }
+            remove
+            {
+                this.remove_OnObjectPut(value);
+            }
+        }
+
         /// <summary>
         /// The container must implement IConnectionPointContainer, or the cast throws. No
         /// connection point is looked up until the first handler is added.
@@ -273,6 +321,35 @@ namespace WbemScripting
         public ISWbemSinkEvents_EventProvider(object container)
         {
             this.m_ConnectionPointContainer = (IConnectionPointContainer)container;
+        }
+
+        /// <summary>
+        /// Unadvises every helper's cookie and releases the connection point, detaching the sinks
+        /// from the event source. A finalizer must not throw, so a failure here is swallowed.
+        /// </summary>
+        public void Finalize()
+        {
+            Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    int count = this.m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < count; i++)
+                    {
+                        ISWbemSinkEvents_SinkHelper helper = (ISWbemSinkEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                }
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
         }
 
         /// <summary>

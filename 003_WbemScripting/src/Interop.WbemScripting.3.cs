@@ -80,6 +80,29 @@ namespace WbemScripting
 	public delegate void ISWbemSinkEvents_OnProgressEventHandler(int iUpperBound, int iCurrent, [MarshalAs(UnmanagedType.BStr)] string strMessage, [MarshalAs(UnmanagedType.Interface)] SWbemNamedValueSet objWbemAsyncContext);
 
 	/// <summary>
+	/// ComEventInterface joins the sink's events to ISWbemSinkEvents_EventProvider, which the
+	/// runtime creates on the first subscription.
+	/// </summary>
+	[ComEventInterface(typeof(ISWbemSinkEvents), typeof(ISWbemSinkEvents_EventProvider))]
+	public interface ISWbemSinkEvents_Event
+	{
+		event ISWbemSinkEvents_OnObjectReadyEventHandler OnObjectReady;
+
+		event ISWbemSinkEvents_OnCompletedEventHandler OnCompleted;
+
+		event ISWbemSinkEvents_OnProgressEventHandler OnProgress;
+
+		event ISWbemSinkEvents_OnObjectPutEventHandler OnObjectPut;
+	}
+
+	[ComImport]
+	[Guid("5E97458A-CF77-11D3-B38F-00105A1F473A")]
+	[CoClass(typeof(SWbemDateTimeClass))]
+	public interface SWbemDateTime : ISWbemDateTime
+	{
+	}
+
+	/// <summary>
 	/// The default member is Value, so late-bound access to the object itself reads or writes the
 	/// date-time string.
 	/// </summary>
@@ -116,6 +139,13 @@ namespace WbemScripting
 	}
 
 	[ComImport]
+	[Guid("27D54D92-0EBE-11D2-8B22-00600806D9B6")]
+	[CoClass(typeof(SWbemEventSourceClass))]
+	public interface SWbemEventSource : ISWbemEventSource
+	{
+	}
+
+	[ComImport]
 	[ClassInterface(ClassInterfaceType.None)]
 	[Guid("04B83D58-21AE-11D2-8B33-00600806D9B6")]
 	public class SWbemEventSourceClass : ISWbemEventSource, SWbemEventSource
@@ -128,6 +158,13 @@ namespace WbemScripting
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern SWbemObject NextEvent([In][Optional][DefaultParameterValue(-1)] int iTimeoutMs);
+	}
+
+	[ComImport]
+	[Guid("D962DB84-D4BB-11D1-8B09-00600806D9B6")]
+	[CoClass(typeof(SWbemLastErrorClass))]
+	public interface SWbemLastError : ISWbemLastError
+	{
 	}
 
 	[ComImport]

@@ -5,6 +5,11 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 namespace WbemScripting
 {
+    [ComImport, Guid("269AD56A-8A67-4129-BC8C-0506DCFE9880"), CoClass(typeof(SWbemObjectExClass))]
+    public interface SWbemObjectEx : ISWbemObjectEx
+    {
+    }
+
     /// <summary>
     /// ClassInterfaceType.None exposes no generated class interface, so callers reach these members
     /// only through the interfaces listed; every extern member must keep a matching signature on
@@ -90,6 +95,11 @@ namespace WbemScripting
 }
 namespace WbemScripting
 {
+    [ComImport, Guid("5791BC27-CE9C-11D1-97BF-0000F81E849C"), CoClass(typeof(SWbemObjectPathClass))]
+    public interface SWbemObjectPath : ISWbemObjectPath
+    {
+    }
+
     /// <summary>
     /// DefaultMember("Path") makes Path the default property when the object is used late-bound,
     /// and FCanCreate marks this class as creatable directly rather than obtained only from another
@@ -106,6 +116,11 @@ namespace WbemScripting
 }
 namespace WbemScripting
 {
+    [ComImport, Guid("76A6415F-CB41-11D1-8B02-00600806D9B6"), CoClass(typeof(SWbemObjectSetClass))]
+    public interface SWbemObjectSet : ISWbemObjectSet, IEnumerable
+    {
+    }
+
     /// <summary>
     /// DefaultMember("Item") matches DispId 0 on Item, so indexing the set late-bound calls Item
     /// with an object path.
@@ -126,6 +141,11 @@ namespace WbemScripting
 }
 namespace WbemScripting
 {
+    [ComImport, Guid("26EE67BF-5804-11D2-8B4A-00600806D9B6"), CoClass(typeof(SWbemPrivilegeSetClass))]
+    public interface SWbemPrivilegeSet : ISWbemPrivilegeSet, IEnumerable
+    {
+    }
+
     /// <summary>
     /// Item is DispId 0 and so the default member; it looks a privilege up by enum value, while
     /// AddAsString below takes the privilege as a string.

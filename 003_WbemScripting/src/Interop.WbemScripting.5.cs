@@ -3,6 +3,11 @@ namespace WbemScripting
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
+    [ComImport, Guid("76A6415C-CB41-11D1-8B02-00600806D9B6"), CoClass(typeof(SWbemServicesClass))]
+    public interface SWbemServices : ISWbemServices
+    {
+    }
+
     /// <summary>
     /// The Guid is the class identifier used to create the COM object. With ClassInterfaceType.None
     /// no class interface is generated, so callers reach these members only through ISWbemServices

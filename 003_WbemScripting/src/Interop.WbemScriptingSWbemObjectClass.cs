@@ -4,6 +4,11 @@ namespace WbemScripting
     using System.Runtime.InteropServices;
     
 
+    [ComImport, Guid("76A6415A-CB41-11D1-8B02-00600806D9B6"), CoClass(typeof(SWbemObjectClass))]
+    public interface SWbemObject : ISWbemObject
+    {
+    }
+
     /// <summary>
     /// Declares the COM coclass by its CLSID. Creating it activates the registered COM object, and
     /// the runtime forwards every extern member to that object, so the class holds no managed

@@ -4,6 +4,13 @@ using System.Runtime.InteropServices;
 
 namespace WbemScripting;
 
+[ComImport]
+[Guid("1A388F98-D4BA-11D1-8B09-00600806D9B6")]
+[CoClass(typeof(SWbemPropertyClass))]
+public interface SWbemProperty : ISWbemProperty
+{
+}
+
 /// <summary>
 /// COM-imported class: instances are runtime-callable wrappers, so every member forwards to the
 /// scripting component and its errors surface as COMException.

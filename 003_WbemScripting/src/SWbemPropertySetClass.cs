@@ -6,6 +6,13 @@ using System.Runtime.InteropServices;
 namespace WbemScripting;
 
 [ComImport]
+[Guid("DEA0A7B2-D4BA-11D1-8B09-00600806D9B6")]
+[CoClass(typeof(SWbemPropertySetClass))]
+public interface SWbemPropertySet : ISWbemPropertySet, IEnumerable
+{
+}
+
+[ComImport]
 [Guid("04B83D5C-21AE-11D2-8B33-00600806D9B6")]
 [DefaultMember("Item")]
 [ClassInterface(ClassInterfaceType.None)]

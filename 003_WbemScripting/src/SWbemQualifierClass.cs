@@ -4,6 +4,13 @@ using System.Runtime.InteropServices;
 
 namespace WbemScripting;
 
+[ComImport]
+[Guid("79B05932-D3B7-11D1-8B06-00600806D9B6")]
+[CoClass(typeof(SWbemQualifierClass))]
+public interface SWbemQualifier : ISWbemQualifier
+{
+}
+
 [DefaultMember("Value")]
 [ComImport]
 [Guid("04B83D5F-21AE-11D2-8B33-00600806D9B6")]

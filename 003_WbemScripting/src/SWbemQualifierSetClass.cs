@@ -5,6 +5,13 @@ using System.Runtime.InteropServices;
 
 namespace WbemScripting;
 
+[ComImport]
+[Guid("9B16ED16-D3DF-11D1-8B08-00600806D9B6")]
+[CoClass(typeof(SWbemQualifierSetClass))]
+public interface SWbemQualifierSet : ISWbemQualifierSet, IEnumerable
+{
+}
+
 [DefaultMember("Item")]
 [ComImport]
 [Guid("04B83D5E-21AE-11D2-8B33-00600806D9B6")]

@@ -3,6 +3,13 @@ using System.Runtime.InteropServices;
 
 namespace WbemScripting;
 
+[ComImport]
+[Guid("5AD4BF92-DAAB-11D3-B38F-00105A1F473A")]
+[CoClass(typeof(SWbemRefreshableItemClass))]
+public interface SWbemRefreshableItem : ISWbemRefreshableItem
+{
+}
+
 [Guid("8C6854BC-DE4B-11D3-B390-00105A1F473A")]
 [ComImport]
 [ClassInterface(ClassInterfaceType.None)]

@@ -5,6 +5,13 @@ using System.Runtime.InteropServices;
 
 namespace WbemScripting;
 
+[ComImport]
+[Guid("14D8250E-D9C2-11D3-B38F-00105A1F473A")]
+[CoClass(typeof(SWbemRefresherClass))]
+public interface SWbemRefresher : ISWbemRefresher, IEnumerable
+{
+}
+
 /// <summary>
 /// FCanCreate marks the only class here that callers may create directly; the other wrappers come
 /// back from calls on it or on management objects.

@@ -3,6 +3,13 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 namespace WbemScripting
 {
+	[ComImport]
+	[Guid("D2F68443-85DC-427E-91D8-366554CC754C")]
+	[CoClass(typeof(SWbemServicesExClass))]
+	public interface SWbemServicesEx : ISWbemServicesEx
+	{
+	}
+
 	/// <summary>
 	/// COM class for the scripting services object. Instances come from the registered COM server
 	/// for this GUID, so the GUID must stay as is. With no class interface, every call goes through

@@ -42,6 +42,8 @@ public class JoinTests
         Assert.Throws<PlatformNotSupportedException>(() => new CMXMLXC5BF.XMLCheck().Start("a.xml"));
         Assert.Throws<PlatformNotSupportedException>(() => new CMXMLXC5BF.XMLExport().StartWizard());
         Assert.Throws<PlatformNotSupportedException>(() => new CMXMLXC5BF.XMLImport().StartWizard());
+        Assert.Throws<PlatformNotSupportedException>(() => new CMXMLXC5BF._XMLExport().StartWizard());
+        Assert.Throws<PlatformNotSupportedException>(() => new CMXMLXC5BF._XMLImport().StartWizard());
         Assert.Throws<PlatformNotSupportedException>(() => new CMXMLXC5BF.PhotoImport().StartWizard());
         Assert.Throws<PlatformNotSupportedException>(() => new WbemScripting.SWbemLocator().ConnectServer(".", "root\\cimv2"));
     }

@@ -6,6 +6,7 @@ namespace CMXMLXC5BF {
     /// CoClassAttribute lets callers write new on the interface, and the runtime then creates
     /// XMLExportClass.
     /// </summary>
+    [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(XMLExportClass))]
     [System.Runtime.InteropServices.Guid("ADA1717F-D039-4A81-A68C-F166B6A24597")]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]

@@ -5,6 +5,7 @@ namespace CMXMLXC5BF {
     /// <summary>
     /// CoClassAttribute ties this interface to XMLImportClass, so creating it activates that class.
     /// </summary>
+    [System.Runtime.InteropServices.ComImport]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(XMLImportClass))]
     [System.Runtime.InteropServices.Guid("C659236D-CB1C-4D80-A7CC-1DF75FC91959")]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FNonExtensible | System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]

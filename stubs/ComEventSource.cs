@@ -40,14 +40,22 @@ namespace Stubs
         }
 
         /// <summary>
-        /// Fires an event: calls the named method, late-bound, on every sink still advised, and
-        /// returns args, which then hold what the handlers wrote to by-ref arguments.
+        /// Fires an event: calls the named method on every sink still advised, late-bound through
+        /// the event interface as IDispatch, and returns args, which then hold what the handlers
+        /// wrote to by-ref arguments. A name that the event interface doesn't dispatch fails.
         /// </summary>
         public object[] Raise(string method, params object[] args)
         {
             foreach (object sink in new List<object>(this.sinks.Values))
             {
-                sink.GetType().InvokeMember(method, BindingFlags.InvokeMethod | BindingFlags.Public | BindingFlags.Instance, null, sink, args);
+                Type events = this.EventInterface(sink);
+                InterfaceTypeAttribute type = events.GetCustomAttribute<InterfaceTypeAttribute>();
+                MethodInfo member = type != null && type.Value == ComInterfaceType.InterfaceIsIDispatch ? events.GetMethod(method) : null;
+                if (member == null)
+                {
+                    throw new COMException("Unknown name: " + method, unchecked((int)0x80020006));
+                }
+                member.Invoke(sink, args);
             }
             return args;
         }
@@ -58,10 +66,24 @@ namespace Stubs
             ppCP = this;
         }
 
+        /// <summary>
+        /// Like a COM source, asks the sink for the interface that FindConnectionPoint named and
+        /// refuses a sink that lacks it.
+        /// </summary>
         public void Advise(object pUnkSink, out int pdwCookie)
         {
+            if (this.EventInterface(pUnkSink) == null)
+            {
+                throw new COMException("The sink lacks " + this.RequestedInterface, unchecked((int)0x80040202));
+            }
             pdwCookie = ++this.lastCookie;
             this.sinks.Add(pdwCookie, pUnkSink);
+        }
+
+        private Type EventInterface(object sink)
+        {
+            Guid requested = this.RequestedInterface;
+            return Array.Find(sink.GetType().GetInterfaces(), i => i.GUID == requested);
         }
 
         public void Unadvise(int dwCookie)

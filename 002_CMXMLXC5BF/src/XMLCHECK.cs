@@ -2,11 +2,32 @@ using System;
 using System.Runtime.InteropServices;
 
 namespace CMXMLXC5BF {
+    /// <summary>
+    /// The events the component fires. It asks the sink for this interface and calls each event
+    /// through IDispatch by its DispId, so every sink method must be declared here.
+    /// </summary>
     [System.Runtime.InteropServices.ComImport]
-    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIUnknown)]
+    [System.Runtime.InteropServices.InterfaceType(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden)]
-    [System.Runtime.InteropServices.Guid("2B450011-6506-11D3-8DB4-00A0CC3E0FB3")]
-    public interface __XMLCheck { }
+    [System.Runtime.InteropServices.Guid("6C1CB310-D4D9-4512-A7AE-0663D34384E0")]
+    public interface __XMLCheck {
+        [System.Runtime.InteropServices.DispId(1)]
+        void UpdateProgress([System.Runtime.InteropServices.In] float a, ref bool b);
+        [System.Runtime.InteropServices.DispId(2)]
+        void UpdateStatus([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.Optional]string a, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.Optional]string b, ref bool c);
+        [System.Runtime.InteropServices.DispId(3)]
+        void Finish();
+        [System.Runtime.InteropServices.DispId(4)]
+        void Jump([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.Optional]string a, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.Optional]string b, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.Optional]string c, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.Optional]string d, [System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] [System.Runtime.InteropServices.Optional]string e);
+        [System.Runtime.InteropServices.DispId(5)]
+        void ListHide();
+        [System.Runtime.InteropServices.DispId(6)]
+        void StartDataCheck();
+        [System.Runtime.InteropServices.DispId(7)]
+        void SelectStandard(ref int a, ref int b, ref int c, ref int d);
+        [System.Runtime.InteropServices.DispId(8)]
+        void SelectStandardDesign(ref int a, ref int b, ref int c, ref int d, ref int e);
+    }
     /// <summary>
     /// The ref bool lets a handler write a value back to the component through the event.
     /// </summary>

@@ -8,9 +8,10 @@ public class JoinTests
 {
     /// <summary>
     /// The COM calls can't run here, so their jobs are checked by their joins: each interface's
-    /// CoClass implements it, each event interface's provider implements it, and no COM class or
-    /// provider is left without an interface that names it. A caller's new on a coclass interface
-    /// then reaches COM activation, which this platform refuses.
+    /// CoClass implements it, a coclass interface carries the Guid of the interface it extends, so
+    /// that a cast to it asks COM for that interface, each event interface's provider implements
+    /// it, and no COM class or provider is left without an interface that names it. A caller's new
+    /// on a coclass interface then reaches COM activation, which this platform refuses.
     /// </summary>
     [Fact]
     public void EachPartJoinsItsInterfacesToTheClassesAndProvidersThatImplementThem()
@@ -25,6 +26,7 @@ public class JoinTests
             {
                 CoClassAttribute coClass = i.GetCustomAttribute<CoClassAttribute>();
                 Assert.True(coClass == null || i.IsAssignableFrom(coClass.CoClass), i + " is not implemented by its CoClass");
+                Assert.True(coClass == null || i.GetInterfaces().Length == 0 || i.GetInterfaces().Any(b => b.GUID == i.GUID), i + " does not carry its default interface's Guid");
                 ComEventInterfaceAttribute events = i.GetCustomAttribute<ComEventInterfaceAttribute>();
                 Assert.True(events == null || i.IsAssignableFrom(events.EventProvider), i + " is not implemented by its provider");
             }

@@ -15,7 +15,7 @@ namespace WbemScripting {
     /// </summary>
     [ComImport()]
     [CoClass(typeof(SWbemLocatorClass))]
-    [Guid("f309ad18-d86a-11d0-a075-00c04fb68820")]
+    [Guid("76A6415B-CB41-11D1-8B02-00600806D9B6")]
     public interface SWbemLocator : ISWbemLocator {
     }
 

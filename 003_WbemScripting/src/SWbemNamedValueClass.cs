@@ -10,7 +10,7 @@ namespace WbemScripting {
     /// the property both go through this pair.
     /// </summary>
     [ComImport()]
-    [Guid("04B83D5F-21AE-11D2-8B33-00600806D9B6")]
+    [Guid("76A64164-CB41-11D1-8B02-00600806D9B6")]
     [CoClass(typeof(SWbemNamedValueClass))]
     public interface SWbemNamedValue : ISWbemNamedValue{}
 

@@ -11,7 +11,7 @@ namespace WbemScripting {
     /// filled and handed to ConnectServer as its final argument.
     /// </summary>
     [ComImport()]
-    [Guid("9AED384B-CE8B-11D1-8B05-00600806D9B6")]
+    [Guid("CF2376EA-CE8C-11D1-8B05-00600806D9B6")]
     [CoClass(typeof(SWbemNamedValueSetClass))]
     public interface SWbemNamedValueSet : ISWbemNamedValueSet, IEnumerable {}
    

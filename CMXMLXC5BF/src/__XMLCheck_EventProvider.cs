@@ -35,12 +35,12 @@ namespace CMXMLXC5BF {
             // FindConnectionPoint takes this GUID as the interface id of the outgoing event
             // interface. If the source has no such connection point, the COM call fails and the
             // exception leaves the add method before anything is stored.
-            Guid tmp_EventGuid = new Guid(0x6C1CB310,0xD4D9,0x4512,0xA7,0xAE,0x06,0x63,0xD3,0x43,0x84,0xE0);
+            Guid tmp_EventGuid = typeof(__XMLCheck).GUID;
             // Get the connection point for our event.
             m_ConnectionPointContainer.FindConnectionPoint(ref tmp_EventGuid, out tmp_ConnectionPoint);
 
             // Store the connection point.
-            m_ConnectionPoint=(IConnectionPoint)tmp_ConnectionPoint;
+            m_ConnectionPoint=tmp_ConnectionPoint;
 
             // Create an array list used to store delegates.
             m_aEventSinkHelpers = new System.Collections.ArrayList();

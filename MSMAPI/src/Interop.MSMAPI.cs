@@ -46,31 +46,12 @@ namespace MSMAPI
         /// </summary>
         private void Init()
         {
-            global::System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
-            tmp = null;
-            System.Guid tmp2;
-            // Guid(byte[]) needs exactly 16 bytes and throws ArgumentException for any other
-            // length. Elements not assigned below keep the array default of 0.
-            byte[] tmp3 = new byte[16];
-            tmp3[0] = 162;
-            tmp3[1] = 44;
-            tmp3[2] = 198;
-            tmp3[3] = 32;
-            tmp3[4] = 218;
-            tmp3[5] = 21;
-            tmp3[6] = 27;
-            tmp3[7] = 16;
-            tmp3[8] = 185;
-            tmp3[9] = 168;
-            tmp3[10] = 68;
-            tmp3[11] = 69;
-            tmp3[12] = 83;
-            tmp3[13] = 84;
-            tmp2 = new System.Guid(tmp3);
+            global::System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
+            System.Guid eventInterfaceId = typeof(global::MSMAPI.MAPISessionEvents).GUID;
             // This call is not PreserveSig, so a failing HRESULT is thrown as an exception. The
             // two assignments after it are then skipped and both fields keep their earlier values.
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-            this.m_ConnectionPoint = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventInterfaceId, out connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
         
@@ -151,29 +132,10 @@ namespace MSMAPI
 
         private void Init()
         {
-            global::System.Runtime.InteropServices.ComTypes.IConnectionPoint tmp;
-            tmp = null;
-            System.Guid tmp2;
-            byte[] tmp3 = new byte[16];
-            // These bytes match the session provider's table except at byte 0 (173 here, 162
-            // there), so the two providers ask for different connection points.
-            tmp3[0] = 173;
-            tmp3[1] = 44;
-            tmp3[2] = 198;
-            tmp3[3] = 32;
-            tmp3[4] = 218;
-            tmp3[5] = 21;
-            tmp3[6] = 27;
-            tmp3[7] = 16;
-            tmp3[8] = 185;
-            tmp3[9] = 168;
-            tmp3[10] = 68;
-            tmp3[11] = 69;
-            tmp3[12] = 83;
-            tmp3[13] = 84;
-            tmp2 = new System.Guid(tmp3);
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmp2, out tmp);
-            this.m_ConnectionPoint = ((global::System.Runtime.InteropServices.ComTypes.IConnectionPoint)(tmp));
+            global::System.Runtime.InteropServices.ComTypes.IConnectionPoint connectionPoint = null;
+            System.Guid eventInterfaceId = typeof(global::MSMAPI.MAPIMessagesEvents).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref eventInterfaceId, out connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
         

@@ -8,7 +8,7 @@ namespace WbemScripting
     /// <summary>
     /// Dispatch interface for the scripting date/time object. Value is the default member.
     /// </summary>
-    [DefaultMember("Value"), Guid("5E97458A-CF77-11D3-B38F-00105A1F473A"), TypeLibType((short) 0x10c0), ComImport]
+    [DefaultMember("Value"), Guid("5E97458A-CF77-11D3-B38F-00105A1F473A"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface ISWbemDateTime
     {
         /// <summary>

@@ -4,7 +4,7 @@ namespace WbemScripting
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
-    [Guid("27D54D92-0EBE-11D2-8B22-00600806D9B6"), TypeLibType((short) 0x10d0), ComImport]
+    [Guid("27D54D92-0EBE-11D2-8B22-00600806D9B6"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable), ComImport]
     public interface ISWbemEventSource
     {
         /// <summary>

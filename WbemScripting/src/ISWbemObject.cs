@@ -10,7 +10,7 @@ namespace WbemScripting
     /// removing members silently calls the wrong native method. The DispIds must also stay as they
     /// are, since late-bound callers use them.
     /// </summary>
-    [TypeLibType((TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible))]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible)]
     [ComImport, Guid("76A6415A-CB41-11D1-8B02-00600806D9B6")]
     public interface ISWbemObject
     {

@@ -10,7 +10,7 @@ namespace WbemScripting
 	/// COM-imported interface over a property set; the runtime supplies each call, so member order
 	/// and DispIds must match the type library.
 	/// </summary>
-	[TypeLibType(4176)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	[DefaultMember("Item")]
 	[Guid("DEA0A7B2-D4BA-11D1-8B09-00600806D9B6")]
 	[ComImport]
@@ -21,7 +21,7 @@ namespace WbemScripting
 		/// enumerator into an IEnumerator.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();

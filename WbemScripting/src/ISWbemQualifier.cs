@@ -7,7 +7,7 @@ namespace WbemScripting
 	/// <summary>
 	/// Default member Value maps to DispId 0, so the qualifier itself reads as its value.
 	/// </summary>
-	[TypeLibType(4304)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[DefaultMember("Value")]
 	[Guid("79B05932-D3B7-11D1-8B06-00600806D9B6")]
 	[ComImport]

@@ -9,14 +9,14 @@ namespace WbemScripting
 	/// <summary>
 	/// Qualifier collection reached through COM, enumerable via the DispId -4 enumerator below.
 	/// </summary>
-	[TypeLibType(4304)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[DefaultMember("Item")]
 	[Guid("9B16ED16-D3DF-11D1-8B08-00600806D9B6")]
 	[ComImport]
 	public interface ISWbemQualifierSet : IEnumerable
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();

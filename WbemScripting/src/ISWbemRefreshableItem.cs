@@ -6,7 +6,7 @@ namespace WbemScripting
 	/// <summary>
 	/// One entry a refresher keeps up to date.
 	/// </summary>
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[Guid("5AD4BF92-DAAB-11D3-B38F-00105A1F473A")]
 	[ComImport]
 	public interface ISWbemRefreshableItem

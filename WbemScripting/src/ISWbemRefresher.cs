@@ -10,14 +10,14 @@ namespace WbemScripting
 	/// Tracks instances and collections and updates them all on Refresh; items are addressed by
 	/// integer index, not name.
 	/// </summary>
-	[TypeLibType(4288)]
+	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[DefaultMember("Item")]
 	[Guid("14D8250E-D9C2-11D3-B38F-00105A1F473A")]
 	[ComImport]
 	public interface ISWbemRefresher : IEnumerable
 	{
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		[TypeLibFunc(1)]
+		[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
 		[DispId(-4)]
 		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
 		new IEnumerator GetEnumerator();

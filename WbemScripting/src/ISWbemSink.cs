@@ -10,7 +10,7 @@ namespace WbemScripting
 	/// asynchronous calls that are delivering to this sink.
 	/// </summary>
 	[ComImport]
-	[TypeLibType(4304)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[Guid("75718C9F-F029-11D1-A1AC-00C04FB6C223")]
 	public interface ISWbemSink
 	{
@@ -24,7 +24,7 @@ namespace WbemScripting
 	/// slot order; changing a DispId breaks the binding for every handler.
 	/// </summary>
 	[ComImport]
-	[TypeLibType(4240)]
+	[TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
 	[Guid("75718CA0-F029-11D1-A1AC-00C04FB6C223")]
 	[InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
 	public interface ISWbemSinkEvents

@@ -23,8 +23,8 @@ namespace WbemScripting
         private void Init()
         {
             IConnectionPoint point = null;
-            // The interface identifier passed to FindConnectionPoint, written as raw bytes.
-            Guid guid = new Guid(new byte[] { 160, 140, 0x71, 0x75, 0x29, 240, 209, 0x11, 0xa1, 0xac, 0, 0xc0, 0x4f, 0xb6, 0xc2, 0x23 });
+            // The interface identifier passed to FindConnectionPoint.
+            Guid guid = typeof(ISWbemSinkEvents).GUID;
             this.m_ConnectionPointContainer.FindConnectionPoint(ref guid, out point);
             this.m_ConnectionPoint = point;
             this.m_aEventSinkHelpers = new ArrayList();

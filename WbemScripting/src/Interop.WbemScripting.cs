@@ -15,7 +15,7 @@ namespace WbemScripting
     /// and each DispId must stay exactly as they are. Reordering, inserting or removing a member
     /// shifts every later slot and makes calls reach the wrong native method.
     /// </summary>
-    [TypeLibType(4176)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("D962DB84-D4BB-11D1-8B09-00600806D9B6")]
     [ComImport]
     public interface ISWbemLastError : ISWbemObject
@@ -148,7 +148,7 @@ namespace WbemScripting
     /// </summary>
     [Guid("76A6415B-CB41-11D1-8B02-00600806D9B6")]
     [ComImport]
-    [TypeLibType(4176)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISWbemLocator
     {
         /// <summary>
@@ -168,7 +168,7 @@ namespace WbemScripting
     /// </summary>
     [Guid("C93BA292-D955-11D1-8B09-00600806D9B6")]
     [ComImport]
-    [TypeLibType(4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [DefaultMember("Item")]
     public interface ISWbemMethodSet : IEnumerable
     {
@@ -178,7 +178,7 @@ namespace WbemScripting
         /// named in MarshalType to load at run time.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         IEnumerator GetEnumerator();
@@ -197,7 +197,7 @@ namespace WbemScripting
     /// directly.
     /// </summary>
     [Guid("76A64164-CB41-11D1-8B02-00600806D9B6")]
-    [TypeLibType(4176)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [ComImport]
     [DefaultMember("Value")]
     public interface ISWbemNamedValue
@@ -226,7 +226,7 @@ namespace WbemScripting
     /// This set is passed as the objWbemNamedValueSet context argument of the other interfaces.
     /// Items are addressed by name through the default Item member.
     /// </summary>
-    [TypeLibType(4176)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     [Guid("CF2376EA-CE8C-11D1-8B05-00600806D9B6")]
     [ComImport]
     [DefaultMember("Item")]
@@ -236,7 +236,7 @@ namespace WbemScripting
         /// "new" hides IEnumerable.GetEnumerator, so that this declaration, with its DispId and
         /// custom marshaler, is the one bound to the COM slot.
         /// </summary>
-        [TypeLibFunc(1)]
+        [TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         [DispId(-4)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]

@@ -18,7 +18,7 @@ namespace WbemScripting
 	/// </summary>
 	[ComImport]
 	[ClassInterface(ClassInterfaceType.None)]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[DefaultMember("Value")]
 	[Guid("47DFBE54-CF76-11D3-B38F-00105A1F473A")]
 	public class SWbemDateTimeClass : ISWbemDateTime, SWbemDateTime

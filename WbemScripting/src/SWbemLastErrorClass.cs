@@ -12,7 +12,7 @@ namespace WbemScripting
 
 	[ComImport]
 	[ClassInterface(ClassInterfaceType.None)]
-	[TypeLibType(2)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	[Guid("C2FEEEAC-CFCD-11D1-8B05-00600806D9B6")]
 	public class SWbemLastErrorClass : ISWbemLastError, SWbemLastError
 	{

@@ -25,40 +25,40 @@ namespace WbemScripting
         {
             // Copy the field to a local so the null check and the call use the same delegate. If
             // no delegate is set for this event kind, the call returns without doing anything.
-            ISWbemSinkEvents_OnObjectReadyEventHandler m_OnObjectReadyDelegate = this.m_OnObjectReadyDelegate;
-            if (m_OnObjectReadyDelegate != null)
+            ISWbemSinkEvents_OnObjectReadyEventHandler handler = this.m_OnObjectReadyDelegate;
+            if (handler != null)
             {
-                m_OnObjectReadyDelegate(objWbemObject, objWbemAsyncContext);
+                handler(objWbemObject, objWbemAsyncContext);
                 return;
             }
         }
 
         public void OnCompleted(WbemErrorEnum iHResult, SWbemObject objWbemErrorObject, SWbemNamedValueSet objWbemAsyncContext)
         {
-            ISWbemSinkEvents_OnCompletedEventHandler m_OnCompletedDelegate = this.m_OnCompletedDelegate;
-            if (m_OnCompletedDelegate != null)
+            ISWbemSinkEvents_OnCompletedEventHandler handler = this.m_OnCompletedDelegate;
+            if (handler != null)
             {
-                m_OnCompletedDelegate(iHResult, objWbemErrorObject, objWbemAsyncContext);
+                handler(iHResult, objWbemErrorObject, objWbemAsyncContext);
                 return;
             }
         }
 
         public void OnProgress(int iUpperBound, int iCurrent, string strMessage, SWbemNamedValueSet objWbemAsyncContext)
         {
-            ISWbemSinkEvents_OnProgressEventHandler m_OnProgressDelegate = this.m_OnProgressDelegate;
-            if (m_OnProgressDelegate != null)
+            ISWbemSinkEvents_OnProgressEventHandler handler = this.m_OnProgressDelegate;
+            if (handler != null)
             {
-                m_OnProgressDelegate(iUpperBound, iCurrent, strMessage, objWbemAsyncContext);
+                handler(iUpperBound, iCurrent, strMessage, objWbemAsyncContext);
                 return;
             }
         }
 
         public void OnObjectPut(SWbemObjectPath objWbemObjectPath, SWbemNamedValueSet objWbemAsyncContext)
         {
-            ISWbemSinkEvents_OnObjectPutEventHandler m_OnObjectPutDelegate = this.m_OnObjectPutDelegate;
-            if (m_OnObjectPutDelegate != null)
+            ISWbemSinkEvents_OnObjectPutEventHandler handler = this.m_OnObjectPutDelegate;
+            if (handler != null)
             {
-                m_OnObjectPutDelegate(objWbemObjectPath, objWbemAsyncContext);
+                handler(objWbemObjectPath, objWbemAsyncContext);
                 return;
             }
         }
